@@ -1,0 +1,7 @@
+namespace Agilent.Etms.Drivers.Interfaces
+{
+	public interface IDirectIO
+	{
+		void ReadDevice(string command, ref System.Collections.Generic.List<string> response);
+	}
+}
