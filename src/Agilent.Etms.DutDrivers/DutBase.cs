@@ -22,7 +22,7 @@ namespace Agilent.Etms.DutDrivers
 		{
 			get
 			{
-				if ((mOptions == null || mOptions.Count == 0))
+				if (mOptions == null || mOptions.Count == 0)
 				{
 					mOptions = new System.Collections.Generic.List<string>();
 					this.DirectIO.ReadDevice("diag:info:opt?", ref mOptions);
